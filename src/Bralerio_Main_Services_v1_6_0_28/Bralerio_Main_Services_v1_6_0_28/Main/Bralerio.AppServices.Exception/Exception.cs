@@ -1,0 +1,9 @@
+namespace Bralerio.AppServices.Exception
+{
+	public class Exception : System.Exception
+	{
+		public Exception(string message, System.Exception innerException) : base(message, innerException)
+		{
+		}
+	}
+}

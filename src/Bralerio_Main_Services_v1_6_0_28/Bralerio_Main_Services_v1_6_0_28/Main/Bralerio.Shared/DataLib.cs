@@ -1,0 +1,13 @@
+namespace Bralerio.Shared.DataAccess
+{
+	public enum DatabaseType
+	{
+		SQLServer,
+		Oracle
+	}
+
+	public class DataLib
+	{
+		public DatabaseType Database { get; set; }
+	}
+}

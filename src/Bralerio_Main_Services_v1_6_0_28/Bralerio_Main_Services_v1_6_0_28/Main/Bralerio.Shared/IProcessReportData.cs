@@ -1,0 +1,10 @@
+namespace Bralerio.Shared.Report
+{
+	public interface IProcessReportData
+	{
+	}
+
+	public interface IProcessReportDataEx
+	{
+	}
+}
