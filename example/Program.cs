@@ -11,6 +11,6 @@ foreach (string kind in args[1..])
 {
 	object preSalesDAL = Enum.TryParse(kind, out REPreSale preSale)
 		? (object)factory.GetMFREPreSaleDAL(preSale) ?? factory.GetMFREPreSaleDALEx(preSale)
-		: MIREPreSalesDALFactoryMI.GetMIREPreSalesDAL(dataLib, Enum.Parse<MIREPreSale>(kind));
+		: MIREPreSalesDALFactory.GetMIREPreSalesDAL(dataLib, Enum.Parse<MIREPreSale>(kind));
 	Console.WriteLine(kind + ": " + preSalesDAL?.GetType().Name);
 }

@@ -32,9 +32,9 @@ public class DALFactoryTests
 	[Fact]
 	public void GetMIREPreSalesDAL()
 	{
-		Assert.IsType<CounselorMI>(MIREPreSalesDALFactoryMI.GetMIREPreSalesDAL(new DataLib { Database = DatabaseType.SQLServer }, MIREPreSale.CounselorMI));
-		Assert.Null(MIREPreSalesDALFactoryMI.GetMIREPreSalesDAL(new DataLib { Database = DatabaseType.Oracle }, MIREPreSale.CounselorMI));
-		var ex = Assert.Throws<Bralerio.AppServices.Exception.Exception>(() => MIREPreSalesDALFactoryMI.GetMIREPreSalesDAL(null, MIREPreSale.CounselorMI));
+		Assert.IsType<CounselorMI>(MIREPreSalesDALFactory.GetMIREPreSalesDAL(new DataLib { Database = DatabaseType.SQLServer }, MIREPreSale.CounselorMI));
+		Assert.Null(MIREPreSalesDALFactory.GetMIREPreSalesDAL(new DataLib { Database = DatabaseType.Oracle }, MIREPreSale.CounselorMI));
+		var ex = Assert.Throws<Bralerio.AppServices.Exception.Exception>(() => MIREPreSalesDALFactory.GetMIREPreSalesDAL(null, MIREPreSale.CounselorMI));
 		Assert.IsType<NullReferenceException>(ex.InnerException);
 	}
 }

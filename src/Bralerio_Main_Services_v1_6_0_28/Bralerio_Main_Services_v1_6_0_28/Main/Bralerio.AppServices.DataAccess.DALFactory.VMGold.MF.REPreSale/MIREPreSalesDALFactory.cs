@@ -7,9 +7,9 @@ using Bralerio.AppServices.Exception;
 
 namespace Bralerio.AppServices.DataAccess.DALFactory.VMGold.MF
 {
-    public class MIREPreSalesDALFactoryMI
+    public class MIREPreSalesDALFactory
     {
-        public MIREPreSalesDALFactoryMI()
+        public MIREPreSalesDALFactory()
         {
         }
 
